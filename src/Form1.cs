@@ -88,7 +88,7 @@ namespace 自作ソフト
 						case 310:
 						case 362:
 						case 414:
-							this.textRomaji.Text = this.textRomaji.Text.Insert(i, System.Environment.NewLine);
+							this.textRomaji.Text = this.textRomaji.Text.Insert(i, "\r\n");
 							break;
 					}
 					i++;

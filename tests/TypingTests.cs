@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace 自作ソフト.Tests
+{
+	public class TypingTests : FormTest
+	{
+		// Let the timers tick, as a user's pause would.
+		void Pump(int milliseconds)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (watch.ElapsedMilliseconds < milliseconds)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+
+		// Send the keys a user would press for each character of text, through KeyDown.
+		void Type(string text)
+		{
+			TextBox romaji = this.Get<TextBox>("textRomaji");
+			foreach (char c in text)
+			{
+				Keys key = c == '-' ? Keys.OemMinus : (Keys)char.ToUpper(c);
+				this.Call("textRomaji_KeyDown", romaji, new KeyEventArgs(key));
+			}
+		}
+
+		// A run of 100 characters and the 1-second countdown, chosen through the menus.
+		string Ready(params string[] words)
+		{
+			this.Write("kihon.txt", words);
+			this.Start();
+			this.Click("Menu100_Click");
+			this.Click("Menu1Second_Click");
+			this.Click("READY_Click");
+			Assert.Equal(" GO!", this.Get<Label>("CountDown").Text);
+			return this.Get<TextBox>("textRomaji").Text;
+		}
+
+		[Fact]
+		public void FinishedRunWritesRecordAndResets()
+		{
+			string text = this.Ready("あ,a");
+			string[] lines = text.Split(new[] { "\r\n" }, StringSplitOptions.None);
+			Assert.Equal(new[] { 50, 50 }, Array.ConvertAll(lines, line => line.Length));
+			this.Type("b");
+			foreach (string line in lines)
+			{
+				this.Pump(150);
+				this.Type(line);
+			}
+
+			Assert.Equal(new[] { "打ち切り" }, this.dialogs);
+			string[] record = File.ReadAllLines("kiroku.csv", ShiftJis);
+			Assert.Equal(2, record.Length);
+			Assert.StartsWith("打鍵速度,ミス,タイム,文字数,使用ワード", record[0]);
+			string[] row = record[1].Split(',');
+			Assert.Equal("1", row[1]);
+			Assert.Equal("100", row[3]);
+			Assert.NotEqual("", row[7]);
+			Assert.NotEqual("", row[8]);
+			Assert.True(this.Get<Button>("READY").Enabled);
+			Assert.Equal("", this.Get<TextBox>("textRomaji").Text);
+			Assert.Equal("", this.Get<RichTextBox>("textNihongo").Text);
+		}
+	}
+}
