@@ -386,85 +386,85 @@ namespace 自作ソフト
 						this.wb = 0;
 						this.miss = 0;
 						this.keika = 0;
-						if (!System.IO.File.Exists("settings.txt"))
-						{
-							this.Menu400.Checked = true;
-							wordlen = 400;
-							this.Menu3Seconds.Checked = true;
-							this.MenuMissON.Checked = true;
-						}
-						else
-						{
-							StreamReader sr = new StreamReader("settings.txt", Encoding.GetEncoding("Shift-Jis"));
-							try
-							{
-								string fontsize, countdown, missmsg;
-								// Despite the name, the first line is the word-length code 1–5,
-								// and any other value falls back to 400. The countdown codes are
-								// reversed relative to the labels: "1" means 3 s and "3" means 1
-								// s, matching what Form1_FormClosing writes.
-								fontsize = sr.ReadLine();
-								countdown = sr.ReadLine();
-								missmsg = sr.ReadLine();
-								if (fontsize == "1")
-								{
-									this.Menu50.Checked = true;
-									wordlen = 50;
-								}
-								else if (fontsize == "2")
-								{
-									this.Menu100.Checked = true;
-									wordlen = 100;
-								}
-								else if (fontsize == "3")
-								{
-									this.Menu200.Checked = true;
-									wordlen = 200;
-								}
-								else if (fontsize == "4")
-								{
-									this.Menu300.Checked = true;
-									wordlen = 300;
-								}
-								else
-								{
-									this.Menu400.Checked = true;
-									wordlen = 400;
-								}
-
-								if (countdown == "3")
-								{
-									this.Menu1Second.Checked = true;
-								}
-								else if (countdown == "2")
-								{
-									this.Menu2Seconds.Checked = true;
-								}
-								else
-								{
-									this.Menu3Seconds.Checked = true;
-								}
-
-								if (missmsg == "2")
-								{
-									this.MenuMissOFF.Checked = true;
-								}
-								else
-								{
-									this.MenuMissON.Checked = true;
-								}
-							}
-							catch (Exception)
-							{
-								this.Menu400.Checked = true;
-								wordlen = 400;
-								this.Menu3Seconds.Checked = true;
-								this.MenuMissON.Checked = true;
-							}
-							sr.Close();
-						}
 					}
 				}
+			}
+			if (!System.IO.File.Exists("settings.txt"))
+			{
+				this.Menu400.Checked = true;
+				wordlen = 400;
+				this.Menu3Seconds.Checked = true;
+				this.MenuMissON.Checked = true;
+			}
+			else
+			{
+				StreamReader sr = new StreamReader("settings.txt", Encoding.GetEncoding("Shift-Jis"));
+				try
+				{
+					string fontsize, countdown, missmsg;
+					// Despite the name, the first line is the word-length code 1–5,
+					// and any other value falls back to 400. The countdown codes are
+					// reversed relative to the labels: "1" means 3 s and "3" means 1
+					// s, matching what Form1_FormClosing writes.
+					fontsize = sr.ReadLine();
+					countdown = sr.ReadLine();
+					missmsg = sr.ReadLine();
+					if (fontsize == "1")
+					{
+						this.Menu50.Checked = true;
+						wordlen = 50;
+					}
+					else if (fontsize == "2")
+					{
+						this.Menu100.Checked = true;
+						wordlen = 100;
+					}
+					else if (fontsize == "3")
+					{
+						this.Menu200.Checked = true;
+						wordlen = 200;
+					}
+					else if (fontsize == "4")
+					{
+						this.Menu300.Checked = true;
+						wordlen = 300;
+					}
+					else
+					{
+						this.Menu400.Checked = true;
+						wordlen = 400;
+					}
+
+					if (countdown == "3")
+					{
+						this.Menu1Second.Checked = true;
+					}
+					else if (countdown == "2")
+					{
+						this.Menu2Seconds.Checked = true;
+					}
+					else
+					{
+						this.Menu3Seconds.Checked = true;
+					}
+
+					if (missmsg == "2")
+					{
+						this.MenuMissOFF.Checked = true;
+					}
+					else
+					{
+						this.MenuMissON.Checked = true;
+					}
+				}
+				catch (Exception)
+				{
+					this.Menu400.Checked = true;
+					wordlen = 400;
+					this.Menu3Seconds.Checked = true;
+					this.MenuMissON.Checked = true;
+				}
+				sr.Close();
 			}
 		}
 
