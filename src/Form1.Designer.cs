@@ -122,7 +122,7 @@ namespace 自作ソフト
 			this.SpeedLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.SpeedLabel2.Location = new System.Drawing.Point(715, 255);
 			this.SpeedLabel2.Name = "SpeedLabel2";
-			this.SpeedLabel2.Size = new System.Drawing.Size(56, 16);
+			this.SpeedLabel2.Size = new System.Drawing.Size(56, 19);
 			this.SpeedLabel2.TabIndex = 5;
 			this.SpeedLabel2.Text = "-";
 			this.SpeedLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -142,7 +142,7 @@ namespace 自作ソフト
 			this.MissLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.MissLabel2.Location = new System.Drawing.Point(820, 255);
 			this.MissLabel2.Name = "MissLabel2";
-			this.MissLabel2.Size = new System.Drawing.Size(43, 16);
+			this.MissLabel2.Size = new System.Drawing.Size(43, 19);
 			this.MissLabel2.TabIndex = 7;
 			this.MissLabel2.Text = "0";
 			this.MissLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
