@@ -528,7 +528,21 @@ namespace 自作ソフト
 			}
 			else
 			{
-				System.Diagnostics.Process.Start("kiroku.csv");
+				this.OpenFile("kiroku.csv");
+			}
+		}
+		/// <summary>
+		/// Open a file with the desktop's program: the shell on Windows, xdg-open on Unix.
+		/// </summary>
+		private void OpenFile(string file)
+		{
+			if (System.Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				System.Diagnostics.Process.Start("xdg-open", file);
+			}
+			else
+			{
+				System.Diagnostics.Process.Start(file);
 			}
 		}
 		/// <summary>
@@ -740,7 +754,7 @@ namespace 自作ソフト
 			}
 			else
 			{
-				System.Diagnostics.Process.Start("ReadMe.txt");
+				this.OpenFile("ReadMe.txt");
 			}
 		}
 		/// <summary>
