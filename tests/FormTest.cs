@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,11 +18,9 @@ namespace 自作ソフト.Tests
 	public abstract class FormTest : IDisposable
 	{
 		protected static readonly Encoding ShiftJis = Encoding.GetEncoding("Shift-Jis");
-		protected readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-		// Captions of the dialogs that were answered, in order.
+		readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		// Captions of the message boxes that were closed, in order.
 		protected readonly List<string> dialogs = new List<string>();
-		// Answers a dialog that is not a message box.
-		protected Action<Form> answer;
 		protected Form1 form;
 		readonly string home = System.Environment.CurrentDirectory;
 		readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer();
@@ -41,12 +38,21 @@ namespace 自作ソフト.Tests
 		{
 			foreach (Form dialog in Application.OpenForms)
 			{
-				if (dialog != this.form && dialog.Visible)
+				if (dialog == this.form || !dialog.Visible)
+				{
+					continue;
+				}
+				// A file dialog is accepted with the file name the test gave it beforehand.
+				if (dialog.GetType().DeclaringType == typeof(CommonDialog))
+				{
+					((Button)dialog.AcceptButton).PerformClick();
+				}
+				else
 				{
 					this.dialogs.Add(dialog.Text);
 					dialog.Close();
-					return;
 				}
+				return;
 			}
 		}
 

@@ -22,7 +22,13 @@ namespace 自作ソフト.Tests
 			this.Start();
 			Assert.False(this.Get<Button>("READY").Enabled);
 			Assert.Equal("未選択", this.Get<Label>("UsingTextFile").Text);
-			Assert.Equal(new[] { "エラー" }, this.dialogs);
+			this.form.Close();
+
+			this.Write("kihon.txt", "朝,asa", "朝");
+			this.Start();
+			Assert.False(this.Get<Button>("READY").Enabled);
+			Assert.Equal("未選択", this.Get<Label>("UsingTextFile").Text);
+			Assert.Equal(new[] { "エラー", "エラー" }, this.dialogs);
 		}
 	}
 }

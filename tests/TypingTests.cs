@@ -19,14 +19,17 @@ namespace 自作ソフト.Tests
 			}
 		}
 
-		// Send the keys a user would press for each character of text, through KeyDown.
+		void Press(Keys key)
+		{
+			this.Call("textRomaji_KeyDown", this.Get<TextBox>("textRomaji"), new KeyEventArgs(key));
+		}
+
+		// Press the key a user would for each character of text.
 		void Type(string text)
 		{
-			TextBox romaji = this.Get<TextBox>("textRomaji");
 			foreach (char c in text)
 			{
-				Keys key = c == '-' ? Keys.OemMinus : (Keys)char.ToUpper(c);
-				this.Call("textRomaji_KeyDown", romaji, new KeyEventArgs(key));
+				this.Press(c == '-' ? Keys.OemMinus : (Keys)char.ToUpper(c));
 			}
 		}
 
@@ -67,6 +70,50 @@ namespace 自作ソフト.Tests
 			Assert.True(this.Get<Button>("READY").Enabled);
 			Assert.Equal("", this.Get<TextBox>("textRomaji").Text);
 			Assert.Equal("", this.Get<RichTextBox>("textNihongo").Text);
+		}
+
+		[Fact]
+		public void EscapeAbortsWithoutRecord()
+		{
+			string text = this.Ready("あ,a");
+			this.Pump(150);
+			this.Type(text.Substring(0, 50));
+			this.Type("b");
+			Assert.NotEqual("", this.Get<Label>("Lap1").Text);
+			Assert.Equal("1", this.Get<Label>("MissLabel2").Text);
+			this.Press(Keys.Escape);
+
+			Assert.Equal("", this.Get<Label>("CountDown").Text);
+			Assert.True(this.Get<Button>("READY").Enabled);
+			Assert.True(this.Get<ToolStripMenuItem>("MenuHiraku").Enabled);
+			Assert.Equal("", this.Get<TextBox>("textRomaji").Text);
+			Assert.Equal("", this.Get<RichTextBox>("textNihongo").Text);
+			Assert.Equal("", this.Get<Label>("Lap1").Text);
+			Assert.Equal("0", this.Get<Label>("MissLabel2").Text);
+			Assert.Equal(0, this.Get<int>("miss"));
+			this.Type("a");
+			Assert.Equal(0, this.Get<int>("miss"));
+			Assert.False(File.Exists("kiroku.csv"));
+		}
+
+		[Fact]
+		public void HyphenIsMatchedByTheMinusKey()
+		{
+			this.Ready("コーヒー,ko-hi-");
+			this.Press(Keys.OemMinus);
+			Assert.Equal(1, this.Get<int>("miss"));
+			this.Type("ko-hi-");
+			Assert.Equal(6, this.Get<int>("wb"));
+			Assert.Equal(1, this.Get<int>("miss"));
+		}
+
+		[Fact]
+		public void LevelMarksChangeAtTheirBounds()
+		{
+			this.Start();
+			int[] kpm = { 115, 116, 314, 315, 799, 800, 11999, 12000 };
+			string[] marks = { "-", "J", "A", "SJ", "XX", "ZJ", "M1", "M2" };
+			Assert.Equal(marks, Array.ConvertAll(kpm, value => (string)this.Call("TWLevel", value)));
 		}
 	}
 }
