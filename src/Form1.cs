@@ -21,6 +21,10 @@ namespace 自作ソフト
 		int wordlen = 0;
 		static int x;
 		static int v;
+		// The key codes of a Japanese keyboard's symbol keys, in the order of symbols. Like a
+		// letter, a symbol is matched by its key alone, with or without Shift.
+		static readonly string symbols = "-^\\@[;:],./!\"#$%&'()=~|`{+*}<>?_";
+		static readonly int[] symbolKeys = { 189, 222, 220, 192, 219, 187, 186, 221, 188, 190, 191, 49, 50, 51, 52, 53, 54, 55, 56, 57, 189, 222, 220, 192, 219, 187, 186, 221, 188, 190, 191, 226 };
 		private void READY_Click(object sender, EventArgs e)
 		{
 			int len = Word.Length;
@@ -148,8 +152,8 @@ namespace 自作ソフト
 				{
 					wb++;
 				}
-				else if (this.textRomaji.Text[wb] == '-' && e.KeyValue == 189)//しゅごおお・・・ん、これだけか。いけた
-				{//おふっ、"5/15,"等が判定できない・・・
+				else if (Form1.symbols.IndexOf(c) != -1 && (int)e.KeyCode == Form1.symbolKeys[Form1.symbols.IndexOf(c)])//しゅごおお・・・ん、これだけか。いけた
+				{
 					wb++;
 				}
 				else if (e.KeyValue == 27)
@@ -157,6 +161,10 @@ namespace 自作ソフト
 					this.Shokika();
 					this.ProcessTabKey(true);
 					return;
+				}
+				else if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
+				{
+					// Shift alone is neither a hit nor a miss: the key pressed with it is judged.
 				}
 				else
 				{

@@ -97,13 +97,20 @@ namespace 自作ソフト.Tests
 		}
 
 		[Fact]
-		public void HyphenIsMatchedByTheMinusKey()
+		public void SymbolsAreMatchedByTheirKeys()
 		{
-			this.Ready("コーヒー,ko-hi-");
+			this.Ready("コーヒー？,ko-hi-? 5/15.");
 			this.Press(Keys.OemMinus);
 			Assert.Equal(1, this.Get<int>("miss"));
 			this.Type("ko-hi-");
-			Assert.Equal(6, this.Get<int>("wb"));
+			// '?' is Shift with the '/' key: Shift alone is no miss.
+			this.Press(Keys.ShiftKey | Keys.Shift);
+			this.Press(Keys.OemQuestion | Keys.Shift);
+			this.Type(" 5");
+			this.Press(Keys.OemQuestion);
+			this.Type("15");
+			this.Press(Keys.OemPeriod);
+			Assert.Equal(13, this.Get<int>("wb"));
 			Assert.Equal(1, this.Get<int>("miss"));
 		}
 
