@@ -114,6 +114,7 @@ namespace 自作ソフト
 			{
 				CountDown.Text = "      1";
 			}
+			this.READY.Enabled = false;//すけべーん防止
 			timer2.Enabled = true;
 			// Block here while pumping messages until timer2_Tick turns itself off. The timer
 			// ticks only because DoEvents keeps the message loop running.
@@ -125,7 +126,6 @@ namespace 自作ソフト
 				// KeyDown treats the exact text " GO!" as the signal that a run is in progress.
 				// Changing this string disables typing.
 				CountDown.Text = " GO!";
-				this.READY.Enabled = false;//すけべーん防止
 				this.MenuHiraku.Enabled = false;
 				this.Hide1.Visible = false;
 				this.Hide2.Visible = false;
@@ -334,7 +334,7 @@ namespace 自作ソフト
 						CountDown.Text = "      1";
 						v++;
 						break;
-					case 1:
+					default:
 						v = 0;
 						this.timer2.Enabled = false;
 						break;

@@ -115,6 +115,37 @@ namespace 自作ソフト.Tests
 		}
 
 		[Fact]
+		public void CountdownRunsOnceToGo()
+		{
+			// READY pressed again while the countdown shows 1 leaves the text as the first press made it.
+			System.Windows.Forms.Timer user = new System.Windows.Forms.Timer();
+			user.Interval = 50;
+			user.Tick += (sender, e) =>
+			{
+				if (this.form != null && this.Get<Label>("CountDown").Text.Trim() == "1")
+				{
+					user.Stop();
+					this.Get<Button>("READY").PerformClick();
+				}
+			};
+			user.Start();
+			string text = this.Ready("あ,a");
+			Assert.False(user.Enabled);
+			Assert.Equal(new[] { 50, 50 }, Array.ConvertAll(text.Split(new[] { "\r\n" }, StringSplitOptions.None), line => line.Length));
+
+			// The 2-second menu chosen in the last second of a 3-second countdown still ends it.
+			this.Press(Keys.Escape);
+			this.Click("Menu3Seconds_Click");
+			System.Windows.Forms.Timer timer2 = this.Get<System.Windows.Forms.Timer>("timer2");
+			timer2.Enabled = true;
+			this.Click("timer2_Tick");
+			this.Click("timer2_Tick");
+			this.Click("Menu2Seconds_Click");
+			this.Click("timer2_Tick");
+			Assert.False(timer2.Enabled);
+		}
+
+		[Fact]
 		public void LevelMarksChangeAtTheirBounds()
 		{
 			this.Start();
