@@ -295,9 +295,9 @@ namespace 自作ソフト
 			// ms. That matches the 0.1 s added per tick.
 			this.keika = this.keika + 0.1;
 			this.TimeLabel2.Text = this.keika.ToString("f1");
-			// Same break correction as at the end of a run, so the live KPM counts only typed
-			// characters.
-			int count = wb - wb / 50 * 2;
+			// Subtract two for every full 52-position line (50 characters plus CR LF) in wb, so the
+			// live KPM counts only typed characters.
+			int count = wb - wb / 52 * 2;
 			SpeedLabel2.Text = Convert.ToInt32(count / keika * 60).ToString();
 			this.LevelLabel2.Text = this.TWLevel(Convert.ToInt32(count / keika * 60));
 				
