@@ -409,30 +409,30 @@ namespace 自作ソフト
 				StreamReader sr = new StreamReader("settings.txt", Encoding.GetEncoding("Shift-Jis"));
 				try
 				{
-					string fontsize, countdown, missmsg;
-					// Despite the name, the first line is the word-length code 1–5,
-					// and any other value falls back to 400. The countdown codes are
+					string length, countdown, missmsg;
+					// The first line is the word-length code 1–5, and any other value
+					// falls back to 400. The countdown codes are
 					// reversed relative to the labels: "1" means 3 s and "3" means 1
 					// s, matching what Form1_FormClosing writes.
-					fontsize = sr.ReadLine();
+					length = sr.ReadLine();
 					countdown = sr.ReadLine();
 					missmsg = sr.ReadLine();
-					if (fontsize == "1")
+					if (length == "1")
 					{
 						this.Menu50.Checked = true;
 						wordlen = 50;
 					}
-					else if (fontsize == "2")
+					else if (length == "2")
 					{
 						this.Menu100.Checked = true;
 						wordlen = 100;
 					}
-					else if (fontsize == "3")
+					else if (length == "3")
 					{
 						this.Menu200.Checked = true;
 						wordlen = 200;
 					}
-					else if (fontsize == "4")
+					else if (length == "4")
 					{
 						this.Menu300.Checked = true;
 						wordlen = 300;
