@@ -24,7 +24,12 @@ namespace 自作ソフト
 		// The key codes of a Japanese keyboard's symbol keys, in the order of symbols. Like a
 		// letter, a symbol is matched by its key alone, with or without Shift.
 		static readonly string symbols = "-^\\@[;:],./!\"#$%&'()=~|`{+*}<>?_";
-		static readonly int[] symbolKeys = { 189, 222, 220, 192, 219, 187, 186, 221, 188, 190, 191, 49, 50, 51, 52, 53, 54, 55, 56, 57, 189, 222, 220, 192, 219, 187, 186, 221, 188, 190, 191, 226 };
+		static readonly System.Windows.Forms.Keys[] symbolKeys =
+		{
+			System.Windows.Forms.Keys.OemMinus, System.Windows.Forms.Keys.Oem7, System.Windows.Forms.Keys.Oem5, System.Windows.Forms.Keys.Oem3, System.Windows.Forms.Keys.Oem4, System.Windows.Forms.Keys.Oemplus, System.Windows.Forms.Keys.Oem1, System.Windows.Forms.Keys.Oem6, System.Windows.Forms.Keys.Oemcomma, System.Windows.Forms.Keys.OemPeriod, System.Windows.Forms.Keys.Oem2,
+			System.Windows.Forms.Keys.D1, System.Windows.Forms.Keys.D2, System.Windows.Forms.Keys.D3, System.Windows.Forms.Keys.D4, System.Windows.Forms.Keys.D5, System.Windows.Forms.Keys.D6, System.Windows.Forms.Keys.D7, System.Windows.Forms.Keys.D8, System.Windows.Forms.Keys.D9,
+			System.Windows.Forms.Keys.OemMinus, System.Windows.Forms.Keys.Oem7, System.Windows.Forms.Keys.Oem5, System.Windows.Forms.Keys.Oem3, System.Windows.Forms.Keys.Oem4, System.Windows.Forms.Keys.Oemplus, System.Windows.Forms.Keys.Oem1, System.Windows.Forms.Keys.Oem6, System.Windows.Forms.Keys.Oemcomma, System.Windows.Forms.Keys.OemPeriod, System.Windows.Forms.Keys.Oem2, System.Windows.Forms.Keys.Oem102
+		};
 		private void READY_Click(object sender, EventArgs e)
 		{
 			int len = Word.Length;
@@ -152,11 +157,11 @@ namespace 自作ソフト
 				{
 					wb++;
 				}
-				else if (Form1.symbols.IndexOf(c) != -1 && (int)e.KeyCode == Form1.symbolKeys[Form1.symbols.IndexOf(c)])//しゅごおお・・・ん、これだけか。いけた
+				else if (Form1.symbols.IndexOf(c) != -1 && e.KeyCode == Form1.symbolKeys[Form1.symbols.IndexOf(c)])//しゅごおお・・・ん、これだけか。いけた
 				{
 					wb++;
 				}
-				else if (e.KeyValue == 27)
+				else if (e.KeyValue == (int)System.Windows.Forms.Keys.Escape)
 				{
 					this.Shokika();
 					this.ProcessTabKey(true);
@@ -747,7 +752,7 @@ namespace 自作ソフト
 
 		private void textNihongo_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 27)
+			if (e.KeyValue == (int)System.Windows.Forms.Keys.Escape)
 			{
 				this.Shokika();
 				this.ProcessTabKey(true);
