@@ -19,8 +19,8 @@ namespace 自作ソフト
 		int miss = 0;//ミスした回数
 		double keika = 0;//経過時間計測用
 		int wordlen = 0;
-		static int x;
-		static int v;
+		static int fieldCount;
+		static int tickCount;
 		// The key codes of a Japanese keyboard's symbol keys, in the order of symbols. Like a
 		// letter, a symbol is matched by its key alone, with or without Shift.
 		static readonly string symbols = "-^\\@[;:],./!\"#$%&'()=~|`{+*}<>?_";
@@ -36,7 +36,7 @@ namespace 自作ソフト
 			int i;
 
 			Random rand1 = new Random();
-			Form1.x = 0;
+			Form1.fieldCount = 0;
 			// Whole random lines are appended until the romaji reaches wordlen characters. The
 			// Japanese box grows along with it but is never trimmed.
 			if (this.textRomaji.Text.Length < this.wordlen)
@@ -45,16 +45,16 @@ namespace 自作ソフト
 				{
 					string[] cpy;
 					i = 0;
-					// Fields alternate Japanese, romaji, Japanese… by the parity of the static x.
-					// x is reset only once per click, so a line with an odd number of fields
-					// shifts the pairing for every line after it. Every source line needs an even
-					// field count.
+					// Fields alternate Japanese, romaji, Japanese… by the parity of fieldCount.
+					// fieldCount is reset only once per click, so a line with an odd number of
+					// fields shifts the pairing for every line after it. Every source line needs
+					// an even field count.
 					if (0 < (cpy = Word[rand1.Next(len)].Split(',')).Length)
 					{
 						do
 						{
 							string hira = cpy[i];
-							if (Form1.x % 2 == 0)
+							if (Form1.fieldCount % 2 == 0)
 							{
 								textNihongo.Text += hira + "　";
 							}
@@ -63,7 +63,7 @@ namespace 自作ソフト
 								textRomaji.Text += hira + " ";
 							}
 
-							Form1.x++;
+							Form1.fieldCount++;
 							i++;
 						}
 						while (i < cpy.Length);
@@ -308,46 +308,46 @@ namespace 自作ソフト
 				
 		}
 		/// <summary>
-		/// The static v counts the ticks after the first number is shown. Clearing v when the timer
-		/// stops lets the next countdown start from zero.
+		/// The static tickCount counts the ticks after the first number is shown. Clearing it
+		/// when the timer stops lets the next countdown start from zero.
 		/// </summary>
 		private void timer2_Tick(object sender,EventArgs e)
 		{
 			if (Menu3Seconds.Checked == true)
 			{
-				switch (v)
+				switch (tickCount)
 				{
 					case 0:
 						CountDown.Text = "   2";
-						v++;
+						tickCount++;
 						break;
 					case 1:
 						CountDown.Text = "      1";
-						v++;
+						tickCount++;
 						break;
 					default:
-						v = 0;
+						tickCount = 0;
 						this.timer2.Enabled = false;
 						break;
 				}
 			}
 			else if (Menu2Seconds.Checked == true)
 			{
-				switch (v)
+				switch (tickCount)
 				{
 					case 0:
 						CountDown.Text = "      1";
-						v++;
+						tickCount++;
 						break;
 					default:
-						v = 0;
+						tickCount = 0;
 						this.timer2.Enabled = false;
 						break;
 				}
 			}
 			else
 			{
-				v = 0;
+				tickCount = 0;
 				timer2.Enabled = false;
 			}
 		}
@@ -416,9 +416,9 @@ namespace 自作ソフト
 				{
 					string length, countdown, missmsg;
 					// The first line is the word-length code 1–5, and any other value
-					// falls back to 400. The countdown codes are
-					// reversed relative to the labels: "1" means 3 s and "3" means 1
-					// s, matching what Form1_FormClosing writes.
+					// falls back to 400. The countdown codes are reversed relative to
+					// the labels: "1" means 3 s and "3" means 1 s, matching what
+					// Form1_FormClosing writes.
 					length = sr.ReadLine();
 					countdown = sr.ReadLine();
 					missmsg = sr.ReadLine();
