@@ -32,7 +32,6 @@ namespace 自作ソフト
 		};
 		private void READY_Click(object sender, EventArgs e)
 		{
-			int len = Word.Length;
 			int i;
 
 			Random rand1 = new Random();
@@ -49,18 +48,17 @@ namespace 自作ソフト
 					// fieldCount is reset only once per click, so a line with an odd number of
 					// fields shifts the pairing for every line after it. Every source line needs
 					// an even field count.
-					if (0 < (cpy = Word[rand1.Next(len)].Split(',')).Length)
+					if (0 < (cpy = Word[rand1.Next(Word.Length)].Split(',')).Length)
 					{
 						do
 						{
-							string hira = cpy[i];
 							if (Form1.fieldCount % 2 == 0)
 							{
-								textNihongo.Text += hira + "　";
+								textNihongo.Text += cpy[i] + "　";
 							}
 							else
 							{
-								textRomaji.Text += hira + " ";
+								textRomaji.Text += cpy[i] + " ";
 							}
 
 							Form1.fieldCount++;
@@ -70,13 +68,11 @@ namespace 自作ソフト
 					}
 				} while (this.textRomaji.Text.Length < this.wordlen);
 			}
-			int d = this.textRomaji.Text.Length;
-			int f = this.wordlen;
-			if (d > f)
+			if (this.textRomaji.Text.Length > this.wordlen)
 			{
 				// Cut the romaji to exactly wordlen characters, so the line breaks and lap
 				// positions below land where expected.
-				this.textRomaji.Text = this.textRomaji.Text.Remove(f, d - f);
+				this.textRomaji.Text = this.textRomaji.Text.Remove(this.wordlen);
 			}
 			if (0 < this.wordlen)
 			{
