@@ -149,11 +149,12 @@ namespace 自作ソフト
 				// character is matched through ToUpper. wb is always below the text length here,
 				// because the CR LF skip and the end jump below keep it off the last position.
 				char c = this.textRomaji.Text[wb];//入力をチェック
+				int symbol = Form1.symbols.IndexOf(c);
 				if (e.KeyValue == char.ToUpper(c))
 				{
 					wb++;
 				}
-				else if (Form1.symbols.IndexOf(c) != -1 && e.KeyCode == Form1.symbolKeys[Form1.symbols.IndexOf(c)])//しゅごおお・・・ん、これだけか。いけた
+				else if (symbol != -1 && e.KeyCode == Form1.symbolKeys[symbol])//しゅごおお・・・ん、これだけか。いけた
 				{
 					wb++;
 				}
